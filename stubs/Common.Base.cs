@@ -24,17 +24,11 @@ namespace Siemens.Simatic.Hmi.Utah.Common.Base {
         private static readonly Dictionary<string, string> s_AssemblyOfType = new Dictionary<string, string>();
         
         public static void RegisterType(string typeFullName, string assemblyName) {
-            lock (s_AssemblyOfType) {
-                s_AssemblyOfType[typeFullName] = assemblyName;
-            }
+            s_AssemblyOfType[typeFullName] = assemblyName;
         }
         
         public static Type Resolve(string typeFullName) {
-            string assemblyName;
-            lock (s_AssemblyOfType) {
-                assemblyName = s_AssemblyOfType[typeFullName];
-            }
-            return Type.GetType(typeFullName + ", " + assemblyName);
+            return Type.GetType(typeFullName + ", " + s_AssemblyOfType[typeFullName]);
         }
     }
 }
