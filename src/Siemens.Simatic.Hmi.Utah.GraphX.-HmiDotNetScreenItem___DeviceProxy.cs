@@ -49,7 +49,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device {
                 // The base keeps whatever object was assigned. With as, the typed field becomes
                 // null when that object is not an HmiDotNetScreenItem, and every forwarding member
                 // below then throws NullReferenceException.
-                this.baseHmiObject = (((object)(value)) as Siemens.Simatic.Hmi.Utah.GraphX.HmiDotNetScreenItem);
+                this.baseHmiObject = value as Siemens.Simatic.Hmi.Utah.GraphX.HmiDotNetScreenItem;
             }
         }
         

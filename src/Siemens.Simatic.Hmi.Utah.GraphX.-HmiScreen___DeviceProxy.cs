@@ -108,7 +108,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device {
                 base.BaseHmiObject = value;
                 // A non-HmiScreen value leaves the typed field null, so the forwarding members
                 // below then throw NullReferenceException while the base still holds the object.
-                this.baseHmiObject = (((object)(value)) as Siemens.Simatic.Hmi.Utah.GraphX.HmiScreen);
+                this.baseHmiObject = value as Siemens.Simatic.Hmi.Utah.GraphX.HmiScreen;
             }
         }
         
