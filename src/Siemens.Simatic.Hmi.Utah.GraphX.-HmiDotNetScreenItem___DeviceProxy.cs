@@ -63,7 +63,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device {
             // The type name is registered only on the first call in the process, and later calls
             // skip straight to Resolve. The flag is cleared only after RegisterType returns, so a
             // registration that throws is retried on the next call.
-            if ((DeviceProxy_Siemens_Simatic_Hmi_Utah_GraphX_HmiDotNetScreenItem.IsNotRegistered == true)) {
+            if (DeviceProxy_Siemens_Simatic_Hmi_Utah_GraphX_HmiDotNetScreenItem.IsNotRegistered) {
                 Siemens.Simatic.Hmi.Utah.Common.Base.TypeResolver.RegisterType("Siemens.Simatic.Hmi.Utah.GraphX.HmiDotNetScreenItem", "Siemens.Simatic.Hmi.GraphX.GraphXManagers.Scan");
                 DeviceProxy_Siemens_Simatic_Hmi_Utah_GraphX_HmiDotNetScreenItem.IsNotRegistered = false;
             }

@@ -120,7 +120,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device {
             // The type name is registered once per process before it is first resolved. The flag
             // is only cleared after RegisterType returns, so a failed registration is attempted
             // again on the next call.
-            if ((DeviceProxy_Siemens_Simatic_Hmi_Utah_GraphX_HmiScreen.IsNotRegistered == true)) {
+            if (DeviceProxy_Siemens_Simatic_Hmi_Utah_GraphX_HmiScreen.IsNotRegistered) {
                 Siemens.Simatic.Hmi.Utah.Common.Base.TypeResolver.RegisterType("Siemens.Simatic.Hmi.Utah.GraphX.HmiScreen", "Siemens.Simatic.Hmi.GraphX.GraphXManagers.Scan");
                 DeviceProxy_Siemens_Simatic_Hmi_Utah_GraphX_HmiScreen.IsNotRegistered = false;
             }
