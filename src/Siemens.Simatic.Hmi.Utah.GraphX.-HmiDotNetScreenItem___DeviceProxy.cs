@@ -36,7 +36,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device {
         /// HmiDotNetScreenItem members without casting each time.
         /// </summary>
         public DeviceProxy_Siemens_Simatic_Hmi_Utah_GraphX_HmiDotNetScreenItem(Siemens.Simatic.Hmi.Utah.GraphX.HmiDotNetScreenItem BaseHmiObject) : 
-                base((Siemens.Simatic.Hmi.Utah.Common.Base.IPropertyTable)(BaseHmiObject)) {
+                base(BaseHmiObject) {
             this.baseHmiObject = BaseHmiObject;
         }
         

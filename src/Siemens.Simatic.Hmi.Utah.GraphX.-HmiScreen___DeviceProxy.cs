@@ -96,7 +96,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device {
         private static Siemens.Simatic.Hmi.PL.GraphX.Renderer.WindowFrameType s_WindowFrameType = Siemens.Simatic.Hmi.PL.GraphX.Renderer.WindowFrameType.Unknown; 
         
         public DeviceProxy_Siemens_Simatic_Hmi_Utah_GraphX_HmiScreen(Siemens.Simatic.Hmi.Utah.GraphX.HmiScreen BaseHmiObject) : 
-                base((Siemens.Simatic.Hmi.Utah.Common.Base.IPropertyTable)(BaseHmiObject)) {
+                base(BaseHmiObject) {
             this.baseHmiObject = BaseHmiObject;
         }
         
